@@ -1,0 +1,26 @@
+using System;
+using System.Threading.Tasks;
+using HealthCareWaste.Services.HttpClientProvider;
+using Newtonsoft.Json;
+using Newtonsoft.Json.Linq;
+using Xamarin.Forms;
+using HealthCareWaste.Models;
+using HealthCareWaste.Exceptions;
+
+namespace HealthCareWaste.Services.Login
+{
+    class LoginService : ILoginService, IBaseService<UserTokenModel>
+    {
+        IHttpClientProvider HttpClientProviderService;
+        public LoginService()
+        {
+            HttpClientProviderService = DependencyService.Get<IHttpClientProvider>();
+        }
+
+        public async Task<string> GetToken(object obj)
+        {
+            var Serialized = await HttpClientProviderService.PostAuthAsync("token", (dynamic)obj);
+            return Serialized;
+        }
+    }
+}

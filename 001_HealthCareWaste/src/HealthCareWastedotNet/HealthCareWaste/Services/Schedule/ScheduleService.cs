@@ -1,0 +1,41 @@
+using System;
+using System.Collections.Generic;
+using System.Threading.Tasks;
+
+using HealthCareWaste.Models;
+using HealthCareWaste.Services.Authen;
+using HealthCareWaste.Services.HttpClientProvider;
+using Xamarin.Forms;
+
+namespace HealthCareWaste.Services.Schedule
+{
+
+    class ScheduleService : IScheduleService
+    {
+        IHttpClientProvider HttpClientProviderService;
+        public ScheduleService()
+        {
+            HttpClientProviderService = DependencyService.Get<IHttpClientProvider>();
+        }
+
+        public Task<IEnumerable<ScheduleModel>> GetTaskAsync()
+        {
+            throw new NotImplementedException();
+        }
+
+        public async Task<IEnumerable<ScheduleModel>> PostTaskAsync(dynamic obj)
+        {
+            IEnumerable<ScheduleModel> items = null;
+            items = await HttpClientProviderService.GetDataByCri<IEnumerable<ScheduleModel>>("ServiceRequest/townshipbol/get_township_byuserid", obj);
+
+            return items;
+        }
+        public async Task<IEnumerable<ScheduleListModel>> PostScheduleListTaskAsync(dynamic obj)
+        {
+            IEnumerable<ScheduleListModel> items = null;
+            items = await HttpClientProviderService.GetDataByCri<IEnumerable<ScheduleListModel>>("ServiceRequest/hospitalbol/get_schedule_list", obj);
+
+            return items;
+        }
+    }
+}

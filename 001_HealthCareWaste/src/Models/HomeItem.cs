@@ -1,0 +1,7 @@
+namespace HealthCareWaste.Models
+{
+    class HomeItem
+    {
+
+    }
+}

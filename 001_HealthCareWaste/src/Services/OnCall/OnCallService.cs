@@ -1,0 +1,37 @@
+using System;
+using System.Collections.Generic;
+using System.Threading.Tasks;
+using HealthCareWaste.Models;
+using HealthCareWaste.Services.HttpClientProvider;
+using HealthCareWaste.Services.Township;
+using Xamarin.Forms;
+
+namespace HealthCareWaste.Services.OnCallService
+{
+    class OnCallService : IOnCallService, IBaseService<OnCallModel>
+    {
+        IHttpClientProvider HttpClientProviderService;
+
+        public OnCallService()
+        {
+            HttpClientProviderService = DependencyService.Get<IHttpClientProvider>();
+        }
+
+        public Task<IEnumerable<OnCallModel>> GetTaskAsync()
+        {
+            throw new NotImplementedException();
+        }
+
+        public async Task<IEnumerable<OnCallModel>> PostTaskAsync(object obj)
+        {
+            IEnumerable<OnCallModel> townshiplist = await HttpClientProviderService.GetDataByCri<IEnumerable<OnCallModel>>("ServiceRequest/townshipbol/get_township_byuserid", obj);
+            return townshiplist;
+        }
+
+        public async Task<IEnumerable<OnCallListModel>> PostOnCallListTaskAsync(object obj)
+        {
+            IEnumerable<OnCallListModel> townshiplist = await HttpClientProviderService.GetDataByCri<IEnumerable<OnCallListModel>>("ServiceRequest/hospitalbol/get_oncalllist", obj);
+            return townshiplist;
+        }
+    }
+}
