@@ -4,7 +4,7 @@ using Android.Runtime;
 namespace Ixrotix.Sdk4.Libbasebinder {
 	// Metadata.xml XPath class reference: path="/api/package[@name='ixrotix.sdk4.libbasebinder']/class[@name='Core']"
 	[global::Android.Runtime.Register ("ixrotix/sdk4/libbasebinder/Core", DoNotGenerateAcw=true)]
-	public class Core : global::Ixrotix.Sdk4.Libbasebinder.BaseBinder {
+	public class Core : global::Ixrotix.Sdk4.Libkeymanagerbinder.BaseBinder {
 		internal static new IntPtr java_class_handle;
 		internal static new IntPtr class_ref {
 			get {

@@ -5,7 +5,7 @@ using Android.Content;
 
 namespace Ixrotix.Sdk4.Libbasebinder{
 	[global::Android.Runtime.RegisterAttribute ("ixrotix/sdk4/libbasebinder/IDCard", DoNotGenerateAcw=true)]
-	public class IDCard : global::Ixrotix.Sdk4.Libbasebinder.BaseBinder {
+	public class IDCard : global::Ixrotix.Sdk4.Libkeymanagerbinder.BaseBinder {
 
 		[global::Android.Runtime.RegisterAttribute ("CARD_MODE_IDCARD")]
 		public const  int CardModeIdcard = (int) 520;

@@ -5,7 +5,7 @@ namespace Ixrotix.Sdk4.Libbasebinder
 {
     // Metadata.xml XPath class reference: path="/api/package[@name='ixrotix.sdk4.libbasebinder']/class[@name='Printer']"
     [global::Android.Runtime.Register("ixrotix/sdk4/libbasebinder/Printer", DoNotGenerateAcw = true)]
-    public partial class Printer : global::Ixrotix.Sdk4.Libbasebinder.BaseBinder
+    public partial class Printer : global::Ixrotix.Sdk4.Libkeymanagerbinder.BaseBinder
     {
         internal static IntPtr java_class_handle;
 

@@ -2,7 +2,6 @@ using System;
 using Android.App;
 using Android.Content;
 using Android.Runtime;
-using Android.Views;
 using Android.Widget;
 using Android.OS;
 
@@ -10,7 +9,7 @@ namespace Ixrotix.Sdk4.Libbasebinder
 {
 	// Metadata.xml XPath class reference: path="/api/package[@name='ixrotix.sdk4.libbasebinder']/class[@name='Dock']"
 	[global::Android.Runtime.Register ("ixrotix/sdk4/libbasebinder/Dock", DoNotGenerateAcw=true)]
-	public class Dock : global::Ixrotix.Sdk4.Libbasebinder.BaseBinder {
+	public class Dock : global::Ixrotix.Sdk4.Libkeymanagerbinder.BaseBinder {
 		
 
 		internal static IntPtr java_class_handle;

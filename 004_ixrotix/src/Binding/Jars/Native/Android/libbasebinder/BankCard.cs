@@ -2,16 +2,13 @@ using System;
 using System.Text;
 using Android.Runtime;
 using Java.Lang;
-using Java.IO;
 using Java.Interop;
 using Android.Graphics;
 using Android.OS;
-using Android.Content.PM;
-using Javax.Xml.Transform;
 namespace Ixrotix.Sdk4.Libbasebinder
 {
 	[Register ("ixrotix/sdk4/libbasebinder/BankCard", DoNotGenerateAcw=true)]
-	public class BankCard : BaseBinder
+	public class BankCard : global::Ixrotix.Sdk4.Libkeymanagerbinder.BaseBinder
 	{
 		[Register ("CARD_DETECT_EXIST")]
 		public const int CardDetectExist = 1;
