@@ -11,6 +11,8 @@ namespace Devices
 		public static bool IsArmed => Current?.Armed == true;
 		/// <summary>Delivers the barcode to the waiting listener and disarms; false when nothing waits.</summary>
 		public static bool Present (string barcode) => Current is { Armed: true } s && s.Deliver (barcode);
+		/// <summary>Forgets the scanner's state, as a device that boots anew (the Android host calls it at start).</summary>
+		public static void Reset () => Current = null;
 	}
 
 	[JavaClass ("com/scandecode/ScanDecode", "com/scandecode/inf/ScanInterface")]

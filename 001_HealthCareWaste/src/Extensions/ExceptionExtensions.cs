@@ -1,6 +1,5 @@
 using System;
 using Xamarin.Forms;
-using Acr.UserDialogs;
 using System.Diagnostics;
 using Newtonsoft.Json.Linq;
 

@@ -170,7 +170,7 @@ namespace HealthCareWaste.Views.BillTicketService
 
         public void ResetNavigationStack()
         {
-            List<Page> removePages = Navigation.NavigationStack.ToList();
+            List<Page> removePages = Navigation.NavigationStack.Take(Navigation.NavigationStack.Count - 1).ToList();
             foreach (var removePage in removePages)
             {
                 Navigation.RemovePage(removePage);

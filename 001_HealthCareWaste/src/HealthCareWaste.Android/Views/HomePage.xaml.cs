@@ -3,13 +3,9 @@ using System;
 using Xamarin.Forms;
 using Xamarin.Forms.Xaml;
 
-using HealthCareWaste.Logics;
-using static Android.Manifest;
 using Xamarin.Essentials;
 using System.Net.Http;
 using System.Net.Http.Headers;
-using Acr.UserDialogs;
-using HealthCareWaste.Models.Request;
 using HealthCareWaste.Views.RequestService;
 
 namespace HealthCareWaste.Views {

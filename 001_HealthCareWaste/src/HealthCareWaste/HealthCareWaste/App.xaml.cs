@@ -5,7 +5,6 @@ using HealthCareWaste.Models;
 using System.Collections.Generic;
 using System;
 using HealthCareWaste.Views.Login;
-using HealthCareWaste.Interfaces;
 using System.Xml.Serialization;
 using xamarin = Xamarin.Forms;
 

@@ -2,8 +2,10 @@ using HealthCareWaste.Services.HttpClientProvider;
 using System;
 using System.Collections.Generic;
 using System.Threading.Tasks;
+using HealthCareWaste.Services.BillTicketService;
 using Xamarin.Forms;
 
+[assembly: Dependency(typeof(BillTicketService))]
 namespace HealthCareWaste.Services.BillTicketService
 {
     class BillTicketService : IBillTickerService
@@ -31,7 +33,7 @@ namespace HealthCareWaste.Services.BillTicketService
 
         public async Task<IEnumerable<Models.BillTicketModel>> SaveBillTicketTaskAsync(object obj)
         {
-            var c = await HttpClientProviderService.GetDataByCri<IEnumerable<Models.BillTicketModel>>("ServiceRequest/wastecollectbol/save_waste_collect", obj);
+            var c = await HttpClientProviderService.GetDataByCri<IEnumerable<Models.BillTicketModel>>("ServiceRequest/wastecollectbol/save_waste_collect", (dynamic)obj);
             return c;
         }
     }

@@ -3,9 +3,10 @@ using System.Collections.Generic;
 using System.Threading.Tasks;
 using HealthCareWaste.Models;
 using HealthCareWaste.Services.HttpClientProvider;
-using HealthCareWaste.Services.Township;
+using HealthCareWaste.Services.OnCallService;
 using Xamarin.Forms;
 
+[assembly: Dependency(typeof(OnCallService))]
 namespace HealthCareWaste.Services.OnCallService
 {
     class OnCallService : IOnCallService, IBaseService<OnCallModel>
@@ -24,13 +25,13 @@ namespace HealthCareWaste.Services.OnCallService
 
         public async Task<IEnumerable<OnCallModel>> PostTaskAsync(object obj)
         {
-            IEnumerable<OnCallModel> townshiplist = await HttpClientProviderService.GetDataByCri<IEnumerable<OnCallModel>>("ServiceRequest/townshipbol/get_township_byuserid", obj);
+            IEnumerable<OnCallModel> townshiplist = await HttpClientProviderService.GetDataByCri<IEnumerable<OnCallModel>>("ServiceRequest/townshipbol/get_township_byuserid", (dynamic)obj);
             return townshiplist;
         }
 
         public async Task<IEnumerable<OnCallListModel>> PostOnCallListTaskAsync(object obj)
         {
-            IEnumerable<OnCallListModel> townshiplist = await HttpClientProviderService.GetDataByCri<IEnumerable<OnCallListModel>>("ServiceRequest/hospitalbol/get_oncalllist", obj);
+            IEnumerable<OnCallListModel> townshiplist = await HttpClientProviderService.GetDataByCri<IEnumerable<OnCallListModel>>("ServiceRequest/hospitalbol/get_oncalllist", (dynamic)obj);
             return townshiplist;
         }
     }

@@ -3,8 +3,6 @@ using System.Net.Http;
 using HealthCareWaste.Views.OnCallService;
 using HealthCareWaste.Views.ScheduleService;
 using HealthCareWaste.Views.WasteCollectionService;
-using HealthCareWasteAPI.IO_Models;
-using HealthCareWasteWebApi.IO_Models;
 using Newtonsoft.Json;
 using Xamarin.Forms;
 using Xamarin.Forms.Xaml;

@@ -13,7 +13,9 @@ using Newtonsoft.Json.Converters;
 using Newtonsoft.Json.Linq;
 using Newtonsoft.Json.Serialization;
 using Xamarin.Forms;
+using HealthCareWaste.Services.HttpClientProvider;
 
+[assembly: Dependency(typeof(HttpClientProvider))]
 namespace HealthCareWaste.Services.HttpClientProvider
 {
     class HttpClientProvider : IHttpClientProvider
@@ -153,7 +155,7 @@ namespace HealthCareWaste.Services.HttpClientProvider
         {
             var httpClient = new HttpClient();
 
-            var strserver = "https://healthcare-api.example/health_care_api/index.php/";
+            var strserver = Environment.GetEnvironmentVariable("HEALTHCARE_API_URL") ?? "https://healthcare-api.example/health_care_api/index.php/";
 
             httpClient.BaseAddress = new Uri(strserver);
 

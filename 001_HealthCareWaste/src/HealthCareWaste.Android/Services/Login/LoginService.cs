@@ -6,7 +6,9 @@ using Newtonsoft.Json.Linq;
 using Xamarin.Forms;
 using HealthCareWaste.Models;
 using HealthCareWaste.Exceptions;
+using HealthCareWaste.Services.Login;
 
+[assembly: Dependency(typeof(LoginService))]
 namespace HealthCareWaste.Services.Login
 {
     class LoginService : ILoginService, IBaseService<UserTokenModel>

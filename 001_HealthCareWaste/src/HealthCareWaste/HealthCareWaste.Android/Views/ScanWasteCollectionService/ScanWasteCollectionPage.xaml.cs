@@ -1,5 +1,3 @@
-using Android.Nfc;
-using Android.Telephony;
 using BadgeView.Shared;
 using Com.Scandecode.Inf;
 using HealthCareWaste.ViewModels.ScanWaste;
@@ -13,7 +11,6 @@ using Android.Content;
 using Android.OS;
 using Com.Scandecode;
 using HealthCareWaste.Views.Login;
-using HealthCareWaste.Views.DisposalService;
 
 
 namespace HealthCareWaste.Views.ScanWasteCollectionService

@@ -3,7 +3,6 @@ using Xamarin.Forms;
 using Xamarin.Forms.Xaml;
 using HealthCareWaste.Views.ScanWasteCollectionService;
 using HealthCareWaste.ViewModels.WasteCollection;
-using Xamarin.Forms.PlatformConfiguration;
 using HealthCareWaste.Views.Login;
 using Xamarin.Essentials;
 

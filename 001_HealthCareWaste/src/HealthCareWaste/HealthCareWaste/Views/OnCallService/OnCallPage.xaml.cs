@@ -23,9 +23,9 @@ namespace HealthCareWaste.Views.OnCallService
             viewModel.LoadListItemsCommand.Execute(null);
         }
 
-        async void TapGestureRecognizer_Tapped(Object sender, SelectedItemChangedEventArgs e)
+        async void TapGestureRecognizer_Tapped(Object sender, EventArgs e)
         {
-            OnCallListModel OnCallItemSelection = e.SelectedItem as OnCallListModel;
+            OnCallListModel OnCallItemSelection = (e as TappedEventArgs)?.Parameter as OnCallListModel;
 
             App.hospital_id = OnCallItemSelection.hospital_id;
             App.application_id = OnCallItemSelection.application_id;

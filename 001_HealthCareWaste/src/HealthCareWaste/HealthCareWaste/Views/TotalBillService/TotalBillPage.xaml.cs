@@ -1,7 +1,6 @@
 using System;
 using Telerik.XamarinForms.DataControls.ListView;
 using Xamarin.Forms;
-using Xamarin.Forms.PlatformConfiguration.AndroidSpecific;
 using Xamarin.Forms.Xaml;
 
 namespace HealthCareWaste.Views.TotalBillService

@@ -3,10 +3,11 @@ using System.Collections.Generic;
 using System.Threading.Tasks;
 
 using HealthCareWaste.Models;
-using HealthCareWaste.Services.Authen;
 using HealthCareWaste.Services.HttpClientProvider;
+using HealthCareWaste.Services.Schedule;
 using Xamarin.Forms;
 
+[assembly: Dependency(typeof(ScheduleService))]
 namespace HealthCareWaste.Services.Schedule
 {
 

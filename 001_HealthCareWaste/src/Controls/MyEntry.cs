@@ -1,0 +1,8 @@
+using Xamarin.Forms;
+
+namespace HealthCareWaste.Controls
+{
+    public class MyEntry : Entry
+    {
+    }
+}

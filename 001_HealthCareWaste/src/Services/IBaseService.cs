@@ -1,0 +1,6 @@
+namespace HealthCareWaste.Services
+{
+    public interface IBaseService<T>
+    {
+    }
+}

@@ -1,0 +1,11 @@
+namespace HealthCareWaste.Services.Settings
+{
+    public interface ISettingService
+    {
+        string AuthAccessToken { get; set; }
+        string LoginTokenData { get; set; }
+        string UserName { get; set; }
+        string Password { get; set; }
+        bool Remember { get; set; }
+    }
+}
