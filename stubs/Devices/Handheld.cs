@@ -9,11 +9,10 @@ namespace KT45QPrinter
 		public static string powerPathKT = "kt45q/gpio";
 		readonly string path;
 		int gpio = -1;
-		public bool PoweredOn { get; private set; }
 
 		public DeviceControl (string path) { this.path = path; }
 		public void setGpio (int gpio) { this.gpio = gpio; }
-		public void PowerOnMTDevice () => PoweredOn = gpio >= 0 ? true : throw new InvalidOperationException (path + ": no GPIO line set");
+		public void PowerOnMTDevice () { if (gpio < 0) throw new InvalidOperationException (path + ": no GPIO line set"); }
 	}
 }
 
