@@ -135,7 +135,6 @@ namespace Xamarin.Forms
 	{
 		readonly Func<object> load;
 		public DataTemplate (Func<object> loadTemplate) { load = loadTemplate; }
-		public DataTemplate (Type type) : this (() => Activator.CreateInstance (type)) {}
 		public object CreateContent () => load ();
 	}
 }

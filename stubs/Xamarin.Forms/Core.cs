@@ -240,11 +240,6 @@ namespace Xamarin.Forms
 			Application.Change (() => { Stack.Remove (page); Disown (page); });
 			return Task.FromResult (page);
 		}
-		public Task PopToRootAsync ()
-		{
-			Application.Change (() => { foreach (var p in Stack.Skip (1).ToArray ()) { Stack.Remove (p); Disown (p); } });
-			return Task.CompletedTask;
-		}
 		internal void RemovePage (Page page)
 		{
 			if (page == CurrentPage && page == RootPage) throw new InvalidOperationException ("Cannot remove root page when it is also the currently displayed page.");
@@ -257,10 +252,8 @@ namespace Xamarin.Forms
 	public interface INavigation
 	{
 		IReadOnlyList<Page> NavigationStack { get; }
-		IReadOnlyList<Page> ModalStack { get; }
 		Task PushAsync (Page page);
 		Task<Page> PopAsync ();
-		Task PopToRootAsync ();
 		Task PushModalAsync (Page page);
 		Task<Page> PopModalAsync ();
 		void RemovePage (Page page);
@@ -273,10 +266,8 @@ namespace Xamarin.Forms
 		NavigationPage Owner => page as NavigationPage ?? page.Owner;
 		NavigationPage Nav => Owner ?? throw new InvalidOperationException ("PushAsync is not supported globally on Android, please use a NavigationPage.");
 		public IReadOnlyList<Page> NavigationStack => Owner?.Stack.ToArray () ?? new Page [0];
-		public IReadOnlyList<Page> ModalStack => Application.Current.Modals.ToArray ();
 		public Task PushAsync (Page p) => Nav.PushAsync (p);
 		public Task<Page> PopAsync () => Nav.PopAsync ();
-		public Task PopToRootAsync () => Nav.PopToRootAsync ();
 		public Task PushModalAsync (Page p) { Application.Change (() => Application.Current.Modals.Add (p)); return Task.CompletedTask; }
 		public Task<Page> PopModalAsync () => Application.Current.PopModal ();
 		public void RemovePage (Page p) => Nav.RemovePage (p);
@@ -291,7 +282,6 @@ namespace Xamarin.Forms
 		public static Application Current { get; set; }
 		public IDictionary<string, object> Properties { get; } = new Dictionary<string, object> ();
 		public ResourceDictionary Resources { get; set; }
-		public Task SavePropertiesAsync () => Task.CompletedTask;
 		public Page MainPage { get => mainPage; set => Change (() => { Modals.Clear (); mainPage = value; }); }
 		protected virtual void OnStart () {}
 		protected virtual void OnSleep () {}
@@ -314,12 +304,10 @@ namespace Xamarin.Forms
 	{
 		readonly Action<object> execute; readonly Func<object, bool> canExecute;
 		public Command (Action execute) : this (_ => execute ()) {}
-		public Command (Action execute, Func<bool> canExecute) : this (_ => execute (), _ => canExecute ()) {}
 		public Command (Action<object> execute, Func<object, bool> canExecute = null) { this.execute = execute; this.canExecute = canExecute; }
-		public event EventHandler CanExecuteChanged;
+		public event EventHandler CanExecuteChanged { add {} remove {} }
 		public bool CanExecute (object parameter) => canExecute?.Invoke (parameter) ?? true;
 		public void Execute (object parameter) => execute (parameter);
-		public void ChangeCanExecute () => CanExecuteChanged?.Invoke (this, EventArgs.Empty);
 	}
 
 	public enum DependencyFetchTarget { GlobalInstance, NewInstance }
