@@ -1,10 +1,11 @@
 // Stand-in for the Xamarin.Forms controls, Xamarin.Forms.Platform.Android's FormsApplicationActivity, Xamarin.Essentials'
-// Connectivity, the Telerik UI for Xamarin controls and BadgeView, with only what the app's XAML and code use.
+// Connectivity and SecureStorage, the Telerik UI for Xamarin controls and BadgeView, with only what the app's XAML and code use.
 using System;
 using System.Collections;
 using System.Collections.Generic;
 using System.Collections.Specialized;
 using System.Linq;
+using System.Threading.Tasks;
 using System.Windows.Input;
 using Xamarin.Forms;
 
@@ -151,6 +152,16 @@ namespace Xamarin.Essentials
 {
 	public enum NetworkAccess { Unknown, None, Local, ConstrainedInternet, Internet }
 	public static class Connectivity { public static NetworkAccess NetworkAccess => NetworkAccess.Internet; } // the stand-in device is online
+
+	// The device keeps these values encrypted in its keystore, apart from the app's properties; the stand-in keeps them in memory.
+	public static class SecureStorage
+	{
+		static readonly Dictionary<string, string> values = new Dictionary<string, string> ();
+
+		public static Task<string> GetAsync (string key) => Task.FromResult (values.TryGetValue (key, out var value) ? value : null);
+		public static Task SetAsync (string key, string value) { values [key] = value ?? throw new ArgumentNullException (nameof (value)); return Task.CompletedTask; }
+		public static bool Remove (string key) => values.Remove (key);
+	}
 }
 
 namespace Telerik.XamarinForms.Primitives

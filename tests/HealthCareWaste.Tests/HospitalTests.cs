@@ -33,6 +33,10 @@ namespace HealthCareWaste.Tests
 			Assert.Contains ("==== ScanWasteCollectionPage", Do ("tap 4"));
 			Assert.Equal (1002, App.hospital_id);
 			Assert.Equal ("Lanmadaw", App.hospitalInfo.Township);
+			Do ("back", "back", "tap 4", "pick 2 0", "tap 4", "back", "back", "tap 3", "pick 2 0", "tap 4");
+			Assert.Equal (0, App.application_id);
+			Do ("back", "back", "tap 4", "pick 2 0", "tap 4", "back", "back", "tap 2", "type 2 1002", "tap 3");
+			Assert.Equal (0, App.application_id);
 		}
 
 		[Fact]

@@ -1,3 +1,8 @@
+using System.Threading.Tasks;
+using HealthCareWaste.Exceptions;
+using HealthCareWaste.Services.HttpClientProvider;
+using Newtonsoft.Json.Linq;
+using Xamarin.Forms;
 using Xunit;
 
 namespace HealthCareWaste.Tests
@@ -33,6 +38,16 @@ namespace HealthCareWaste.Tests
 			Assert.Contains ("[1] entry \"collector1@ycdc.gov.mm\"", Screen);
 			Assert.Contains ("[2] password \"•••••••\"", Screen);
 			Assert.Contains ("[4] [x] checkbox", Screen);
+			Assert.DoesNotContain ("pass123", Application.Current.Properties.Values);
+		}
+
+		[Fact]
+		public async Task AnErrorStatusReachesTheCallerAsAServiceException ()
+		{
+			var provider = DependencyService.Get<IHttpClientProvider> ();
+			var unauthorized = await Assert.ThrowsAsync<ServiceException> (() => provider.GetDataByCri<JArray> ("ServiceRequest/vehiclebol/get_vehicle_byuserid", new JObject { ["user_id"] = 1 }));
+			Assert.Contains ("Unauthorized", unauthorized.Message);
+			await Assert.ThrowsAsync<ServiceException> (() => provider.GetDataByCri<JArray> ("no_such_call", new JObject ()));
 		}
 
 		[Fact]

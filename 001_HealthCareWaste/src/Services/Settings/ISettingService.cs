@@ -5,7 +5,6 @@ namespace HealthCareWaste.Services.Settings
         string AuthAccessToken { get; set; }
         string LoginTokenData { get; set; }
         string UserName { get; set; }
-        string Password { get; set; }
         bool Remember { get; set; }
     }
 }

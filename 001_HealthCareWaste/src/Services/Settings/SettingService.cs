@@ -9,7 +9,6 @@ namespace HealthCareWaste.Services.Settings
         public string AuthAccessToken { get => Get(nameof(AuthAccessToken)); set => Set(nameof(AuthAccessToken), value); }
         public string LoginTokenData { get => Get(nameof(LoginTokenData)); set => Set(nameof(LoginTokenData), value); }
         public string UserName { get => Get(nameof(UserName)); set => Set(nameof(UserName), value); }
-        public string Password { get => Get(nameof(Password)); set => Set(nameof(Password), value); }
         public bool Remember { get => Get(nameof(Remember)) == "True"; set => Set(nameof(Remember), value.ToString()); }
 
         static string Get(string key)

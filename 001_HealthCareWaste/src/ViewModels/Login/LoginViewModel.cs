@@ -2,6 +2,7 @@ using HealthCareWaste.Services.Login;
 using HealthCareWaste.Services.Settings;
 using HealthCareWaste.Views;
 using Newtonsoft.Json.Linq;
+using Xamarin.Essentials;
 using Xamarin.Forms;
 
 namespace HealthCareWaste.ViewModels.Login
@@ -30,20 +31,23 @@ namespace HealthCareWaste.ViewModels.Login
                 IsBusy = true;
                 if (result != "true")
                 {
-                    await Alert(result);
+                    await Alert(result.StartsWith("{") ? (string)JObject.Parse(result)["error"] : result);
                     return;
                 }
                 settingService.Remember = Remember;
                 settingService.UserName = Remember ? UserName : null;
-                settingService.Password = Remember ? Password : null;
+                if (Remember)
+                    await SecureStorage.SetAsync(nameof(Password), Password);
+                else
+                    SecureStorage.Remove(nameof(Password));
                 Application.Current.MainPage = new NavigationPage(new HomePage());
             }));
-            LoadCheckCommand = new Command(() =>
+            LoadCheckCommand = new Command(async () =>
             {
                 if (!settingService.Remember)
                     return;
                 UserName = settingService.UserName;
-                Password = settingService.Password;
+                Password = await SecureStorage.GetAsync(nameof(Password));
                 Remember = true;
             });
         }

@@ -38,6 +38,7 @@ namespace HealthCareWaste.ViewModels.WasteCollection
                     return;
                 }
                 App.hospital_id = hospital.hospital_id;
+                App.application_id = 0;
                 App.hospitalInfo.HospitalName = hospital.hospital_name;
                 App.hospitalInfo.RoomNo = hospital.house_no;
                 App.hospitalInfo.Street = hospital.street_name;

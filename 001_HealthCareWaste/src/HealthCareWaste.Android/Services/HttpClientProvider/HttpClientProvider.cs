@@ -105,6 +105,7 @@ namespace HealthCareWaste.Services.HttpClientProvider
             catch (ServiceException)
             {
                 var serializedstring = await response.Content.ReadAsStringAsync();
+                throw;
             }
 
 
@@ -188,8 +189,7 @@ namespace HealthCareWaste.Services.HttpClientProvider
                 {
                     var content = await response.Content.ReadAsStringAsync();
 
-                    if (((int)response.StatusCode) == 403 || ((int)response.StatusCode) == 401 || ((int)response.StatusCode) == 400)
-                        throw new ServiceException(content);
+                    throw new ServiceException(content);
                 }
                 else
                 {
@@ -205,7 +205,7 @@ namespace HealthCareWaste.Services.HttpClientProvider
                 }
             }
         }
-            catch (Exception)
+            catch (Exception ex) when (!(ex is ServiceException))
             {
 
             }

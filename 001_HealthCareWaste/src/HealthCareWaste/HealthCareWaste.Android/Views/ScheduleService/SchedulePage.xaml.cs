@@ -29,6 +29,7 @@ namespace HealthCareWaste.Views.ScheduleService
             ScheduleListModel scheduleItem = (e as TappedEventArgs)?.Parameter as ScheduleListModel;
 
             App.hospital_id = scheduleItem.hospital_id;
+            App.application_id = 0;
             App.hospitalInfo.HospitalName = scheduleItem.hospital_name;
             App.hospitalInfo.RoomNo = scheduleItem.house_no;
             App.hospitalInfo.Street = scheduleItem.street_name;
