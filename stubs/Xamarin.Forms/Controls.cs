@@ -159,7 +159,7 @@ namespace Xamarin.Essentials
 		static readonly Dictionary<string, string> values = new Dictionary<string, string> ();
 
 		public static Task<string> GetAsync (string key) => Task.FromResult (values.TryGetValue (key, out var value) ? value : null);
-		public static Task SetAsync (string key, string value) { values [key] = value ?? throw new ArgumentNullException (nameof (value)); return Task.CompletedTask; }
+		public static Task SetAsync (string key, string value) { values [key] = value; return Task.CompletedTask; }
 		public static bool Remove (string key) => values.Remove (key);
 	}
 }
