@@ -1,4 +1,4 @@
-// Stand-in for the Ixrotix SDK4 terminal library (the vendor .jar behind 004's binding, classes under ixrotix/sdk4/...)
+// Stand-in for the Ixrotix SDK4 terminal library (the vendor .jar behind the AlraTix binding, classes under ixrotix/sdk4/...)
 // and the terminal device behind it: printer, bank-card and ID-card readers, buzzer, clock, PIN pad, dock, key store and
 // the base service. IxrotixTerminal is the host's hand on the device (cards presented, digits typed on the PIN pad).
 using System;

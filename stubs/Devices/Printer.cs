@@ -1,4 +1,4 @@
-// Stand-in for the Java side of the Dorrinix printer SDK (the vendor .jar behind 002's binding), class
+// Stand-in for the Java side of the Dorrinix printer SDK (the vendor .jar behind the Dorrinix.Printlib.Export binding), class
 // dorrinix/printlib/export/dorrinixPrinter, and the host's view of the paper that comes out of it (PrinterDevice).
 using System.Collections.Generic;
 using System.Linq;

@@ -1,4 +1,4 @@
-// Stand-in for the Java side of the KT50 scanner SDK (the vendor .jar behind 003's binding), class com/scandecode/ScanDecode,
+// Stand-in for the Java side of the KT50 scanner SDK (the vendor .jar behind the Com.Scandecode.Sdk binding), class com/scandecode/ScanDecode,
 // and the host's hand on the scanner (ScannerDevice): a barcode presented to the armed scanner goes to its listener.
 using StandIn;
 

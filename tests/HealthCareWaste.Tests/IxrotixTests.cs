@@ -10,7 +10,7 @@ using Xunit;
 
 namespace HealthCareWaste.Tests
 {
-	// Job 11: each class of the 004 library (AlraTix) on the stand-in Ixrotix terminal.
+	// Job 11: each class of the Ixrotix library (AlraTix) on the stand-in Ixrotix terminal.
 	public class IxrotixTests
 	{
 		readonly byte[] data = new byte[64];

@@ -1,4 +1,4 @@
-// Example of the Ixrotix SDK4 library (004, assembly AlraTix) on the stand-in terminal: it creates each class on the
+// Example of the Ixrotix SDK4 library (assembly AlraTix) on the stand-in terminal: it creates each class on the
 // Android context, calls it once and prints the result.
 using System;
 using System.Text;
