@@ -8,7 +8,7 @@ using Xamarin.Forms;
 [assembly: Dependency(typeof(BillTicketService))]
 namespace HealthCareWaste.Services.BillTicketService
 {
-    class BillTicketService : IBillTickerService
+    class BillTicketService : IBillTicketService
     {
         IHttpClientProvider HttpClientProviderService;
 

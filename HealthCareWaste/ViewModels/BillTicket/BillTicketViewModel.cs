@@ -9,7 +9,7 @@ namespace HealthCareWaste.ViewModels.BillTicket
 {
     public class BillTicketViewModel : BaseViewModel
     {
-        readonly IBillTickerService billTicketService = DependencyService.Get<IBillTickerService>();
+        readonly IBillTicketService billTicketService = DependencyService.Get<IBillTicketService>();
         string voucher_no;
         bool isPaid;
 

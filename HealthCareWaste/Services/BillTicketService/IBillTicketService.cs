@@ -4,7 +4,7 @@ using HealthCareWaste.Models;
 
 namespace HealthCareWaste.Services.BillTicketService
 {
-    public interface IBillTickerService
+    public interface IBillTicketService
     {
         Task<IEnumerable<BillTicketModel>> GetTaskAsync();
         Task<IEnumerable<BillTicketModel>> PostTaskAsync(object obj);
