@@ -33,8 +33,7 @@ namespace HealthCareWaste.Services.BillTicketService
 
         public async Task<IEnumerable<Models.BillTicketModel>> SaveBillTicketTaskAsync(object obj)
         {
-            var c = await HttpClientProviderService.GetDataByCri<IEnumerable<Models.BillTicketModel>>("ServiceRequest/wastecollectbol/save_waste_collect", (dynamic)obj);
-            return c;
+            return await HttpClientProviderService.GetDataByCri<IEnumerable<Models.BillTicketModel>>("ServiceRequest/wastecollectbol/save_waste_collect", (dynamic)obj);
         }
     }
 }

@@ -38,7 +38,7 @@ namespace HealthCareWaste.Services.HttpClientProvider
 
         public async Task<string> PostAsync(string uri, JObject data, string header = "")
         {
-            string retrunString = "";
+            string returnString = "";
             string AuthToken = _settingService.AuthAccessToken;
             var httpClient = CreateHttpClient(AuthToken);
 
@@ -53,17 +53,16 @@ namespace HealthCareWaste.Services.HttpClientProvider
             try
             {
                 await HandleResponse(response);
-                retrunString = await response.Content.ReadAsStringAsync();
+                returnString = await response.Content.ReadAsStringAsync();
             }
             catch (ServiceException)
             {
-                var serialized = await response.Content.ReadAsStringAsync();
-                retrunString = serialized;
+                returnString = await response.Content.ReadAsStringAsync();
             }
 
 
 
-            return retrunString;
+            return returnString;
         }
 
 
@@ -104,7 +103,6 @@ namespace HealthCareWaste.Services.HttpClientProvider
             }
             catch (ServiceException)
             {
-                var serializedstring = await response.Content.ReadAsStringAsync();
                 throw;
             }
 
@@ -145,8 +143,7 @@ namespace HealthCareWaste.Services.HttpClientProvider
             }
             catch (ServiceException)
             {
-                var serialized = await response.Content.ReadAsStringAsync();
-                returnmsg = serialized;
+                returnmsg = await response.Content.ReadAsStringAsync();
             }
 
                 return returnmsg;

@@ -21,8 +21,7 @@ namespace HealthCareWaste.Services.Login
 
         public async Task<string> GetToken(object obj)
         {
-            var Serialized = await HttpClientProviderService.PostAuthAsync("token", (dynamic)obj);
-            return Serialized;
+            return await HttpClientProviderService.PostAuthAsync("token", (dynamic)obj);
         }
     }
 }

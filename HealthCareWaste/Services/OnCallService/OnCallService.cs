@@ -25,14 +25,12 @@ namespace HealthCareWaste.Services.OnCallService
 
         public async Task<IEnumerable<OnCallModel>> PostTaskAsync(object obj)
         {
-            IEnumerable<OnCallModel> townshiplist = await HttpClientProviderService.GetDataByCri<IEnumerable<OnCallModel>>("ServiceRequest/townshipbol/get_township_byuserid", (dynamic)obj);
-            return townshiplist;
+            return await HttpClientProviderService.GetDataByCri<IEnumerable<OnCallModel>>("ServiceRequest/townshipbol/get_township_byuserid", (dynamic)obj);
         }
 
         public async Task<IEnumerable<OnCallListModel>> PostOnCallListTaskAsync(object obj)
         {
-            IEnumerable<OnCallListModel> townshiplist = await HttpClientProviderService.GetDataByCri<IEnumerable<OnCallListModel>>("ServiceRequest/hospitalbol/get_oncalllist", (dynamic)obj);
-            return townshiplist;
+            return await HttpClientProviderService.GetDataByCri<IEnumerable<OnCallListModel>>("ServiceRequest/hospitalbol/get_oncalllist", (dynamic)obj);
         }
     }
 }

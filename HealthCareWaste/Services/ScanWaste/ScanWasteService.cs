@@ -24,8 +24,7 @@ namespace HealthCareWaste.Services.ScanWaste
 
         public async Task<IEnumerable<WasteModel>> PostTaskAsync(dynamic obj)
         {
-            IEnumerable<WasteModel> post = await HttpClientProviderService.GetDataByCri<IEnumerable<WasteModel>>("ServiceRequest/wastetypebol/get_wastetype", obj);
-            return post;
+            return await HttpClientProviderService.GetDataByCri<IEnumerable<WasteModel>>("ServiceRequest/wastetypebol/get_wastetype", obj);
         }
     }
 }

@@ -26,17 +26,11 @@ namespace HealthCareWaste.Services.Schedule
 
         public async Task<IEnumerable<ScheduleModel>> PostTaskAsync(dynamic obj)
         {
-            IEnumerable<ScheduleModel> items = null;
-            items = await HttpClientProviderService.GetDataByCri<IEnumerable<ScheduleModel>>("ServiceRequest/townshipbol/get_township_byuserid", obj);
-
-            return items;
+            return await HttpClientProviderService.GetDataByCri<IEnumerable<ScheduleModel>>("ServiceRequest/townshipbol/get_township_byuserid", obj);
         }
         public async Task<IEnumerable<ScheduleListModel>> PostScheduleListTaskAsync(dynamic obj)
         {
-            IEnumerable<ScheduleListModel> items = null;
-            items = await HttpClientProviderService.GetDataByCri<IEnumerable<ScheduleListModel>>("ServiceRequest/hospitalbol/get_schedule_list", obj);
-
-            return items;
+            return await HttpClientProviderService.GetDataByCri<IEnumerable<ScheduleListModel>>("ServiceRequest/hospitalbol/get_schedule_list", obj);
         }
     }
 }
