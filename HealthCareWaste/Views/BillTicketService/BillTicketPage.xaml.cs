@@ -77,18 +77,15 @@ namespace HealthCareWaste.Views.BillTicketService
                     int width = 400;
                     int height = 625 + (25 * TotalRecord);
 
-                    string text = ticket_title;
-                    int bitmapW = width;
-                    int bitmapH = height;
                     // Start Print
-                    context.getObject().CON_PageStart(context.getState(), true, bitmapW, bitmapH);
+                    context.getObject().CON_PageStart(context.getState(), true, width, height);
                     context.getObject().ASCII_CtrlReset(context.getState());
                     // Init Vars
                     context.getObject().DRAW_SetFillMode(false, 0);
                     int[] ItemAligner = new int[3] { 20, 50, 50 };
                     int Y = 0;
                     int fSize = 19;
-                    string[] lines = text.Split('\n');
+                    string[] lines = ticket_title.Split('\n');
                     for (int i = 0; i < lines.Length; i++)
                     {
                         context.getObject().DRAW_PrintText(context.getState(), ItemAligner[0], Y, lines[i], fSize);
@@ -120,11 +117,11 @@ namespace HealthCareWaste.Views.BillTicketService
                     context.getObject().DRAW_PrintText(context.getState(), ItemAligner[0] + 240, Y, BindedData.TotalPrice.ToString("#,##0"), lineFont1);
                     Y += 25;
                     context.getObject().DRAW_PrintText(context.getState(), ItemAligner[0], Y, _line, 20);
-                    string isPaid = "(မှတ်ချက်) ငွေလက်ခံရရှိပြီး";
+                    string paidRemark = "(မှတ်ချက်) ငွေလက်ခံရရှိပြီး";
                     if (BindedData.IsPaid)
                     {
                         Y += 25;
-                        context.getObject().DRAW_PrintText(context.getState(), ItemAligner[0], Y, isPaid, 20);
+                        context.getObject().DRAW_PrintText(context.getState(), ItemAligner[0], Y, paidRemark, 20);
                     }
                     context.getObject().CON_PageEnd(context.getState(), context.getPrintway()); // Print
                 }

@@ -27,8 +27,7 @@ namespace HealthCareWaste.Views.Login
                 bool result = mifare.InitDev(rfidProtocolKey);
                 if (result)
                 {
-                    Acs.MifareCardData mifareCardData = new Acs.MifareCardData();
-                    mifareCardData = mifare.ReadCard();
+                    Acs.MifareCardData mifareCardData = mifare.ReadCard();
                     Navigation.PushAsync(new HomePage());
                 }
 
@@ -39,18 +38,18 @@ namespace HealthCareWaste.Views.Login
         private void TapGestureRecognizer_showHide(object sender, System.EventArgs e)
         {
 
-            var _this = (Image)sender;
-            if ((_this.Source as FileImageSource).File == "HidePass.png")
+            var image = (Image)sender;
+            if ((image.Source as FileImageSource).File == "HidePass.png")
             {
-                imgX.Source = "ShowPass.png";
-                entryX.IsPassword = false;
-                entryX.Placeholder = "လျှိူ့ဝှက်နံပါတ်";
+                showHideImage.Source = "ShowPass.png";
+                passwordEntry.IsPassword = false;
+                passwordEntry.Placeholder = "လျှိူ့ဝှက်နံပါတ်";
             }
-            else if ((_this.Source as FileImageSource).File == "ShowPass.png")
+            else if ((image.Source as FileImageSource).File == "ShowPass.png")
             {
-                imgX.Source = "HidePass.png";
-                entryX.IsPassword = true;
-                entryX.Placeholder = "လျှိူ့ဝှက်နံပါတ်";
+                showHideImage.Source = "HidePass.png";
+                passwordEntry.IsPassword = true;
+                passwordEntry.Placeholder = "လျှိူ့ဝှက်နံပါတ်";
             }
         }
 

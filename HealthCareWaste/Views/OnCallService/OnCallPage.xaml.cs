@@ -41,8 +41,8 @@ namespace HealthCareWaste.Views.OnCallService
 
         private async void ToolbarItem_Activated(object sender, EventArgs e)
         {
-            bool IsConfirmDelete = await DisplayAlert("", "လက်ရှိအကောင့်မှ ထွက်လိုပါသလား?", "ထွက်မည်", "မထွက်ပါ");
-            if (IsConfirmDelete == true)
+            bool IsConfirmSignOut = await DisplayAlert("", "လက်ရှိအကောင့်မှ ထွက်လိုပါသလား?", "ထွက်မည်", "မထွက်ပါ");
+            if (IsConfirmSignOut == true)
             {
                 await Navigation.PushModalAsync(new LoginPage());
             }

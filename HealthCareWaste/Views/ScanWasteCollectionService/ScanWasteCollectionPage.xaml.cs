@@ -46,7 +46,6 @@ namespace HealthCareWaste.Views.ScanWasteCollectionService
                 wasteTypeLabel.IsVisible = true;
                 weightLabel.IsVisible = true;
 
-                var h = new Handler();
                 scanDecode.StarScan();
                 scanDecode.GetBarCode(new ScanListener());
                 while (tmpBarCode == "")
@@ -83,7 +82,6 @@ namespace HealthCareWaste.Views.ScanWasteCollectionService
         }
         void ScanBarCode(object sender, EventArgs args)
         {
-            var h = new Handler();
             scanDecode.StarScan();
             scanDecode.GetBarCode(new ScanListener());
 
@@ -107,8 +105,7 @@ namespace HealthCareWaste.Views.ScanWasteCollectionService
         {
             public void GetBarcode(string p0)
             {
-                string str = p0;
-                ScanWasteCollectionPage.tmpBarCode = str;
+                ScanWasteCollectionPage.tmpBarCode = p0;
             }
 
             public void GetBarcodeByte(byte[] p0)
