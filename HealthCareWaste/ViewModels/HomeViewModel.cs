@@ -15,12 +15,12 @@ namespace HealthCareWaste.ViewModels
         ObservableCollection<CarNoModel> carItems = new ObservableCollection<CarNoModel>();
         int selectedIndex = -1;
         string driverName;
-        bool buttonDisabled;
+        bool buttonEnabled;
 
         public ObservableCollection<CarNoModel> CarItems { get { return carItems; } set { SetProperty(ref carItems, value); } }
         public int SelectedIndex { get { return selectedIndex; } set { SetProperty(ref selectedIndex, value); } }
         public string DriverName { get { return driverName; } set { SetProperty(ref driverName, value); } }
-        public bool ButtonDisabled { get { return buttonDisabled; } set { SetProperty(ref buttonDisabled, value); } }
+        public bool ButtonEnabled { get { return buttonEnabled; } set { SetProperty(ref buttonEnabled, value); } }
         public Command LoadDriversCommand { get; }
 
         public HomeViewModel()
@@ -35,7 +35,7 @@ namespace HealthCareWaste.ViewModels
                 DriverModel driver = drivers.FirstOrDefault();
                 App.vehicle_id = int.Parse(car.vehicle_id);
                 App.driver_name = DriverName = driver?.driver_name;
-                ButtonDisabled = driver != null;
+                ButtonEnabled = driver != null;
                 IsBusy = false;
             }));
             LoadCars();

@@ -14,15 +14,15 @@ namespace HealthCareWaste.ViewModels.ScanWaste
         string waste_type_name;
         string weight;
         string notiCount;
-        bool scanButtonDisabled = true;
-        bool buttonDisabled;
+        bool scanButtonEnabled = true;
+        bool buttonEnabled;
 
         public string ScanBarCode { get { return scanBarCode; } set { SetProperty(ref scanBarCode, value); } }
         public string Waste_type_name { get { return waste_type_name; } set { SetProperty(ref waste_type_name, value); } }
         public string Weight { get { return weight; } set { SetProperty(ref weight, value); } }
         public string NotiCount { get { return notiCount; } set { SetProperty(ref notiCount, value); } }
-        public bool ScanButtonDisabled { get { return scanButtonDisabled; } set { SetProperty(ref scanButtonDisabled, value); } }
-        public bool ButtonDisabled { get { return buttonDisabled; } set { SetProperty(ref buttonDisabled, value); } }
+        public bool ScanButtonEnabled { get { return scanButtonEnabled; } set { SetProperty(ref scanButtonEnabled, value); } }
+        public bool ButtonEnabled { get { return buttonEnabled; } set { SetProperty(ref buttonEnabled, value); } }
         public Command LoadItemsCommand { get; }
         public Command LoadNotiCommand { get; }
 
@@ -31,16 +31,16 @@ namespace HealthCareWaste.ViewModels.ScanWaste
             LoadNotiCommand = new Command(() =>
             {
                 NotiCount = App.WasteList.Count.ToString();
-                ButtonDisabled = App.WasteList.Count > 0;
+                ButtonEnabled = App.WasteList.Count > 0;
             });
             LoadItemsCommand = new Command(async () => await App.ExecuteIfConnected(async () =>
             {
                 IsBusy = true;
-                ScanButtonDisabled = false;
+                ScanButtonEnabled = false;
                 var bags = await scanWasteService.PostTaskAsync(new JObject { ["barcode"] = ScanBarCode });
                 WasteModel bag = bags.FirstOrDefault();
                 IsBusy = false;
-                ScanButtonDisabled = true;
+                ScanButtonEnabled = true;
                 Waste_type_name = bag?.waste_type_name;
                 Weight = bag?.weight;
                 if (bag == null)

@@ -7,20 +7,20 @@ namespace HealthCareWaste.ViewModels.TotalBill
 {
     public class TotalBillViewModel : BaseViewModel
     {
-        bool buttonDisabled;
+        bool buttonEnabled;
 
         public ObservableCollection<WasteModel> WasteListItems { get; } = App.WasteList.ToObservableCollection();
-        public bool ButtonDisabled { get { return buttonDisabled; } set { SetProperty(ref buttonDisabled, value); } }
+        public bool ButtonEnabled { get { return buttonEnabled; } set { SetProperty(ref buttonEnabled, value); } }
         public Command DeleteCommand { get; }
 
         public TotalBillViewModel()
         {
-            ButtonDisabled = WasteListItems.Count > 0;
+            ButtonEnabled = WasteListItems.Count > 0;
             DeleteCommand = new Command(item =>
             {
                 WasteListItems.Remove((WasteModel)item);
                 App.WasteList.Remove((WasteModel)item);
-                ButtonDisabled = WasteListItems.Count > 0;
+                ButtonEnabled = WasteListItems.Count > 0;
             });
         }
     }

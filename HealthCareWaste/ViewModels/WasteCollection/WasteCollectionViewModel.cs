@@ -13,12 +13,12 @@ namespace HealthCareWaste.ViewModels.WasteCollection
         string hospital_No;
         string hospital_name;
         string street_name;
-        bool buttonDisabled;
+        bool buttonEnabled;
 
         public string Hospital_No { get { return hospital_No; } set { SetProperty(ref hospital_No, value); } }
         public string Hospital_name { get { return hospital_name; } set { SetProperty(ref hospital_name, value); } }
         public string Street_name { get { return street_name; } set { SetProperty(ref street_name, value); } }
-        public bool ButtonDisabled { get { return buttonDisabled; } set { SetProperty(ref buttonDisabled, value); } }
+        public bool ButtonEnabled { get { return buttonEnabled; } set { SetProperty(ref buttonEnabled, value); } }
         public Command LoadItemsCommand { get; }
 
         public WasteCollectionViewModel()
@@ -26,7 +26,7 @@ namespace HealthCareWaste.ViewModels.WasteCollection
             LoadItemsCommand = new Command(async () => await App.ExecuteIfConnected(async () =>
             {
                 IsBusy = true;
-                ButtonDisabled = false;
+                ButtonEnabled = false;
                 var hospitals = await httpClientProvider.GetDataByCri<IEnumerable<WasteCollectionModel>>("ServiceRequest/hospitalbol/get_hospital_byno", new JObject { ["hospital_id"] = Hospital_No });
                 WasteCollectionModel hospital = hospitals.FirstOrDefault();
                 IsBusy = false;
@@ -44,7 +44,7 @@ namespace HealthCareWaste.ViewModels.WasteCollection
                 App.hospitalInfo.Street = hospital.street_name;
                 App.hospitalInfo.Township = hospital.township_name;
                 App.hospitalInfo.ward = hospital.ward_name;
-                ButtonDisabled = true;
+                ButtonEnabled = true;
             }));
         }
     }
