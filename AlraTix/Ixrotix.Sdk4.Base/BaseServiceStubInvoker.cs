@@ -2,8 +2,6 @@ using Android.Runtime;
 using Java.Interop;
 using System;
 
-#pragma warning disable CS0169, CS0649
-
 namespace Ixrotix.Sdk4.Base {
 
 	[global::Android.Runtime.Register ("ixrotix/sdk4/base/IBaseService$Stub", DoNotGenerateAcw=true)]
