@@ -73,13 +73,11 @@ namespace Ixrotix.Sdk4.Base {
 				return __ret;
 			} finally {
 				if (p3 != null) {
-					if (p3 != null)
-						JNIEnv.CopyArray (native_p3, p3);
+					JNIEnv.CopyArray (native_p3, p3);
 					JNIEnv.DeleteLocalRef (native_p3);
 				}
 				if (p4 != null) {
-					if (p4 != null)
-						JNIEnv.CopyArray (native_p4, p4);
+					JNIEnv.CopyArray (native_p4, p4);
 					JNIEnv.DeleteLocalRef (native_p4);
 				}
 				JNIEnv.DeleteLocalRef (native_p5);
@@ -106,18 +104,15 @@ namespace Ixrotix.Sdk4.Base {
 				return __ret;
 			} finally {
 				if (p0 != null) {
-					if (p0 != null)
-						JNIEnv.CopyArray (native_p0, p0);
+					JNIEnv.CopyArray (native_p0, p0);
 					JNIEnv.DeleteLocalRef (native_p0);
 				}
 				if (p2 != null) {
-					if (p2 != null)
-						JNIEnv.CopyArray (native_p2, p2);
+					JNIEnv.CopyArray (native_p2, p2);
 					JNIEnv.DeleteLocalRef (native_p2);
 				}
 				if (p3 != null) {
-					if (p3 != null)
-						JNIEnv.CopyArray (native_p3, p3);
+					JNIEnv.CopyArray (native_p3, p3);
 					JNIEnv.DeleteLocalRef (native_p3);
 				}
 			}
@@ -152,23 +147,19 @@ namespace Ixrotix.Sdk4.Base {
 			} finally {
 				JNIEnv.DeleteLocalRef (native_p1);
 				if (p4 != null) {
-					if (p4 != null)
-						JNIEnv.CopyArray (native_p4, p4);
+					JNIEnv.CopyArray (native_p4, p4);
 					JNIEnv.DeleteLocalRef (native_p4);
 				}
 				if (p6 != null) {
-					if (p6 != null)
-						JNIEnv.CopyArray (native_p6, p6);
+					JNIEnv.CopyArray (native_p6, p6);
 					JNIEnv.DeleteLocalRef (native_p6);
 				}
 				if (p8 != null) {
-					if (p8 != null)
-						JNIEnv.CopyArray (native_p8, p8);
+					JNIEnv.CopyArray (native_p8, p8);
 					JNIEnv.DeleteLocalRef (native_p8);
 				}
 				if (p9 != null) {
-					if (p9 != null)
-						JNIEnv.CopyArray (native_p9, p9);
+					JNIEnv.CopyArray (native_p9, p9);
 					JNIEnv.DeleteLocalRef (native_p9);
 				}
 			}
@@ -191,13 +182,11 @@ namespace Ixrotix.Sdk4.Base {
 				return __ret;
 			} finally {
 				if (p0 != null) {
-					if (p0 != null)
-						JNIEnv.CopyArray (native_p0, p0);
+					JNIEnv.CopyArray (native_p0, p0);
 					JNIEnv.DeleteLocalRef (native_p0);
 				}
 				if (p1 != null) {
-					if (p1 != null)
-						JNIEnv.CopyArray (native_p1, p1);
+					JNIEnv.CopyArray (native_p1, p1);
 					JNIEnv.DeleteLocalRef (native_p1);
 				}
 			}
@@ -219,8 +208,7 @@ namespace Ixrotix.Sdk4.Base {
 				return __ret;
 			} finally {
 				if (p1 != null) {
-					if (p1 != null)
-						JNIEnv.CopyArray (native_p1, p1);
+					JNIEnv.CopyArray (native_p1, p1);
 					JNIEnv.DeleteLocalRef (native_p1);
 				}
 			}
@@ -241,8 +229,7 @@ namespace Ixrotix.Sdk4.Base {
 				return __ret;
 			} finally {
 				if (p0 != null) {
-					if (p0 != null)
-						JNIEnv.CopyArray (native_p0, p0);
+					JNIEnv.CopyArray (native_p0, p0);
 					JNIEnv.DeleteLocalRef (native_p0);
 				}
 			}
@@ -265,13 +252,11 @@ namespace Ixrotix.Sdk4.Base {
 				return __ret;
 			} finally {
 				if (p0 != null) {
-					if (p0 != null)
-						JNIEnv.CopyArray (native_p0, p0);
+					JNIEnv.CopyArray (native_p0, p0);
 					JNIEnv.DeleteLocalRef (native_p0);
 				}
 				if (p1 != null) {
-					if (p1 != null)
-						JNIEnv.CopyArray (native_p1, p1);
+					JNIEnv.CopyArray (native_p1, p1);
 					JNIEnv.DeleteLocalRef (native_p1);
 				}
 			}
@@ -292,8 +277,7 @@ namespace Ixrotix.Sdk4.Base {
 				return __ret;
 			} finally {
 				if (p0 != null) {
-					if (p0 != null)
-						JNIEnv.CopyArray (native_p0, p0);
+					JNIEnv.CopyArray (native_p0, p0);
 					JNIEnv.DeleteLocalRef (native_p0);
 				}
 			}
@@ -316,13 +300,11 @@ namespace Ixrotix.Sdk4.Base {
 				return __ret;
 			} finally {
 				if (p0 != null) {
-					if (p0 != null)
-						JNIEnv.CopyArray (native_p0, p0);
+					JNIEnv.CopyArray (native_p0, p0);
 					JNIEnv.DeleteLocalRef (native_p0);
 				}
 				if (p1 != null) {
-					if (p1 != null)
-						JNIEnv.CopyArray (native_p1, p1);
+					JNIEnv.CopyArray (native_p1, p1);
 					JNIEnv.DeleteLocalRef (native_p1);
 				}
 			}
@@ -345,13 +327,11 @@ namespace Ixrotix.Sdk4.Base {
 				return __ret;
 			} finally {
 				if (p0 != null) {
-					if (p0 != null)
-						JNIEnv.CopyArray (native_p0, p0);
+					JNIEnv.CopyArray (native_p0, p0);
 					JNIEnv.DeleteLocalRef (native_p0);
 				}
 				if (p1 != null) {
-					if (p1 != null)
-						JNIEnv.CopyArray (native_p1, p1);
+					JNIEnv.CopyArray (native_p1, p1);
 					JNIEnv.DeleteLocalRef (native_p1);
 				}
 			}
@@ -377,18 +357,15 @@ namespace Ixrotix.Sdk4.Base {
 				return __ret;
 			} finally {
 				if (p0 != null) {
-					if (p0 != null)
-						JNIEnv.CopyArray (native_p0, p0);
+					JNIEnv.CopyArray (native_p0, p0);
 					JNIEnv.DeleteLocalRef (native_p0);
 				}
 				if (p2 != null) {
-					if (p2 != null)
-						JNIEnv.CopyArray (native_p2, p2);
+					JNIEnv.CopyArray (native_p2, p2);
 					JNIEnv.DeleteLocalRef (native_p2);
 				}
 				if (p3 != null) {
-					if (p3 != null)
-						JNIEnv.CopyArray (native_p3, p3);
+					JNIEnv.CopyArray (native_p3, p3);
 					JNIEnv.DeleteLocalRef (native_p3);
 				}
 			}
@@ -421,23 +398,19 @@ namespace Ixrotix.Sdk4.Base {
 			} finally {
 				JNIEnv.DeleteLocalRef (native_p0);
 				if (p2 != null) {
-					if (p2 != null)
-						JNIEnv.CopyArray (native_p2, p2);
+					JNIEnv.CopyArray (native_p2, p2);
 					JNIEnv.DeleteLocalRef (native_p2);
 				}
 				if (p4 != null) {
-					if (p4 != null)
-						JNIEnv.CopyArray (native_p4, p4);
+					JNIEnv.CopyArray (native_p4, p4);
 					JNIEnv.DeleteLocalRef (native_p4);
 				}
 				if (p6 != null) {
-					if (p6 != null)
-						JNIEnv.CopyArray (native_p6, p6);
+					JNIEnv.CopyArray (native_p6, p6);
 					JNIEnv.DeleteLocalRef (native_p6);
 				}
 				if (p7 != null) {
-					if (p7 != null)
-						JNIEnv.CopyArray (native_p7, p7);
+					JNIEnv.CopyArray (native_p7, p7);
 					JNIEnv.DeleteLocalRef (native_p7);
 				}
 			}
@@ -458,8 +431,7 @@ namespace Ixrotix.Sdk4.Base {
 				return __ret;
 			} finally {
 				if (p0 != null) {
-					if (p0 != null)
-						JNIEnv.CopyArray (native_p0, p0);
+					JNIEnv.CopyArray (native_p0, p0);
 					JNIEnv.DeleteLocalRef (native_p0);
 				}
 			}
@@ -482,13 +454,11 @@ namespace Ixrotix.Sdk4.Base {
 				return __ret;
 			} finally {
 				if (p0 != null) {
-					if (p0 != null)
-						JNIEnv.CopyArray (native_p0, p0);
+					JNIEnv.CopyArray (native_p0, p0);
 					JNIEnv.DeleteLocalRef (native_p0);
 				}
 				if (p1 != null) {
-					if (p1 != null)
-						JNIEnv.CopyArray (native_p1, p1);
+					JNIEnv.CopyArray (native_p1, p1);
 					JNIEnv.DeleteLocalRef (native_p1);
 				}
 			}
@@ -516,13 +486,11 @@ namespace Ixrotix.Sdk4.Base {
 				return __ret;
 			} finally {
 				if (p3 != null) {
-					if (p3 != null)
-						JNIEnv.CopyArray (native_p3, p3);
+					JNIEnv.CopyArray (native_p3, p3);
 					JNIEnv.DeleteLocalRef (native_p3);
 				}
 				if (p4 != null) {
-					if (p4 != null)
-						JNIEnv.CopyArray (native_p4, p4);
+					JNIEnv.CopyArray (native_p4, p4);
 					JNIEnv.DeleteLocalRef (native_p4);
 				}
 				JNIEnv.DeleteLocalRef (native_p5);
@@ -653,13 +621,11 @@ namespace Ixrotix.Sdk4.Base {
 				return __ret;
 			} finally {
 				if (p0 != null) {
-					if (p0 != null)
-						JNIEnv.CopyArray (native_p0, p0);
+					JNIEnv.CopyArray (native_p0, p0);
 					JNIEnv.DeleteLocalRef (native_p0);
 				}
 				if (p1 != null) {
-					if (p1 != null)
-						JNIEnv.CopyArray (native_p1, p1);
+					JNIEnv.CopyArray (native_p1, p1);
 					JNIEnv.DeleteLocalRef (native_p1);
 				}
 			}
@@ -681,8 +647,7 @@ namespace Ixrotix.Sdk4.Base {
 				return __ret;
 			} finally {
 				if (p0 != null) {
-					if (p0 != null)
-						JNIEnv.CopyArray (native_p0, p0);
+					JNIEnv.CopyArray (native_p0, p0);
 					JNIEnv.DeleteLocalRef (native_p0);
 				}
 			}
@@ -910,13 +875,11 @@ namespace Ixrotix.Sdk4.Base {
 				return __ret;
 			} finally {
 				if (p3 != null) {
-					if (p3 != null)
-						JNIEnv.CopyArray (native_p3, p3);
+					JNIEnv.CopyArray (native_p3, p3);
 					JNIEnv.DeleteLocalRef (native_p3);
 				}
 				if (p4 != null) {
-					if (p4 != null)
-						JNIEnv.CopyArray (native_p4, p4);
+					JNIEnv.CopyArray (native_p4, p4);
 					JNIEnv.DeleteLocalRef (native_p4);
 				}
 				JNIEnv.DeleteLocalRef (native_p5);
@@ -940,13 +903,11 @@ namespace Ixrotix.Sdk4.Base {
 				return __ret;
 			} finally {
 				if (p0 != null) {
-					if (p0 != null)
-						JNIEnv.CopyArray (native_p0, p0);
+					JNIEnv.CopyArray (native_p0, p0);
 					JNIEnv.DeleteLocalRef (native_p0);
 				}
 				if (p1 != null) {
-					if (p1 != null)
-						JNIEnv.CopyArray (native_p1, p1);
+					JNIEnv.CopyArray (native_p1, p1);
 					JNIEnv.DeleteLocalRef (native_p1);
 				}
 			}
@@ -974,13 +935,11 @@ namespace Ixrotix.Sdk4.Base {
 				return __ret;
 			} finally {
 				if (p3 != null) {
-					if (p3 != null)
-						JNIEnv.CopyArray (native_p3, p3);
+					JNIEnv.CopyArray (native_p3, p3);
 					JNIEnv.DeleteLocalRef (native_p3);
 				}
 				if (p4 != null) {
-					if (p4 != null)
-						JNIEnv.CopyArray (native_p4, p4);
+					JNIEnv.CopyArray (native_p4, p4);
 					JNIEnv.DeleteLocalRef (native_p4);
 				}
 				JNIEnv.DeleteLocalRef (native_p5);
@@ -1004,13 +963,11 @@ namespace Ixrotix.Sdk4.Base {
 				return __ret;
 			} finally {
 				if (p0 != null) {
-					if (p0 != null)
-						JNIEnv.CopyArray (native_p0, p0);
+					JNIEnv.CopyArray (native_p0, p0);
 					JNIEnv.DeleteLocalRef (native_p0);
 				}
 				if (p1 != null) {
-					if (p1 != null)
-						JNIEnv.CopyArray (native_p1, p1);
+					JNIEnv.CopyArray (native_p1, p1);
 					JNIEnv.DeleteLocalRef (native_p1);
 				}
 			}
@@ -1037,18 +994,15 @@ namespace Ixrotix.Sdk4.Base {
 				return __ret;
 			} finally {
 				if (p1 != null) {
-					if (p1 != null)
-						JNIEnv.CopyArray (native_p1, p1);
+					JNIEnv.CopyArray (native_p1, p1);
 					JNIEnv.DeleteLocalRef (native_p1);
 				}
 				if (p3 != null) {
-					if (p3 != null)
-						JNIEnv.CopyArray (native_p3, p3);
+					JNIEnv.CopyArray (native_p3, p3);
 					JNIEnv.DeleteLocalRef (native_p3);
 				}
 				if (p4 != null) {
-					if (p4 != null)
-						JNIEnv.CopyArray (native_p4, p4);
+					JNIEnv.CopyArray (native_p4, p4);
 					JNIEnv.DeleteLocalRef (native_p4);
 				}
 			}
@@ -1075,18 +1029,15 @@ namespace Ixrotix.Sdk4.Base {
 				return __ret;
 			} finally {
 				if (p1 != null) {
-					if (p1 != null)
-						JNIEnv.CopyArray (native_p1, p1);
+					JNIEnv.CopyArray (native_p1, p1);
 					JNIEnv.DeleteLocalRef (native_p1);
 				}
 				if (p3 != null) {
-					if (p3 != null)
-						JNIEnv.CopyArray (native_p3, p3);
+					JNIEnv.CopyArray (native_p3, p3);
 					JNIEnv.DeleteLocalRef (native_p3);
 				}
 				if (p4 != null) {
-					if (p4 != null)
-						JNIEnv.CopyArray (native_p4, p4);
+					JNIEnv.CopyArray (native_p4, p4);
 					JNIEnv.DeleteLocalRef (native_p4);
 				}
 			}
@@ -1107,8 +1058,7 @@ namespace Ixrotix.Sdk4.Base {
 				return __ret;
 			} finally {
 				if (p0 != null) {
-					if (p0 != null)
-						JNIEnv.CopyArray (native_p0, p0);
+					JNIEnv.CopyArray (native_p0, p0);
 					JNIEnv.DeleteLocalRef (native_p0);
 				}
 			}
@@ -1141,13 +1091,11 @@ namespace Ixrotix.Sdk4.Base {
 			} finally {
 				JNIEnv.DeleteLocalRef (native_p1);
 				if (p6 != null) {
-					if (p6 != null)
-						JNIEnv.CopyArray (native_p6, p6);
+					JNIEnv.CopyArray (native_p6, p6);
 					JNIEnv.DeleteLocalRef (native_p6);
 				}
 				if (p8 != null) {
-					if (p8 != null)
-						JNIEnv.CopyArray (native_p8, p8);
+					JNIEnv.CopyArray (native_p8, p8);
 					JNIEnv.DeleteLocalRef (native_p8);
 				}
 			}
@@ -1170,13 +1118,11 @@ namespace Ixrotix.Sdk4.Base {
 				return __ret;
 			} finally {
 				if (p0 != null) {
-					if (p0 != null)
-						JNIEnv.CopyArray (native_p0, p0);
+					JNIEnv.CopyArray (native_p0, p0);
 					JNIEnv.DeleteLocalRef (native_p0);
 				}
 				if (p1 != null) {
-					if (p1 != null)
-						JNIEnv.CopyArray (native_p1, p1);
+					JNIEnv.CopyArray (native_p1, p1);
 					JNIEnv.DeleteLocalRef (native_p1);
 				}
 			}
@@ -1212,13 +1158,11 @@ namespace Ixrotix.Sdk4.Base {
 				return __ret;
 			} finally {
 				if (p0 != null) {
-					if (p0 != null)
-						JNIEnv.CopyArray (native_p0, p0);
+					JNIEnv.CopyArray (native_p0, p0);
 					JNIEnv.DeleteLocalRef (native_p0);
 				}
 				if (p1 != null) {
-					if (p1 != null)
-						JNIEnv.CopyArray (native_p1, p1);
+					JNIEnv.CopyArray (native_p1, p1);
 					JNIEnv.DeleteLocalRef (native_p1);
 				}
 			}
@@ -1240,8 +1184,7 @@ namespace Ixrotix.Sdk4.Base {
 				return __ret;
 			} finally {
 				if (p0 != null) {
-					if (p0 != null)
-						JNIEnv.CopyArray (native_p0, p0);
+					JNIEnv.CopyArray (native_p0, p0);
 					JNIEnv.DeleteLocalRef (native_p0);
 				}
 			}
@@ -1282,13 +1225,11 @@ namespace Ixrotix.Sdk4.Base {
 				return __ret;
 			} finally {
 				if (p0 != null) {
-					if (p0 != null)
-						JNIEnv.CopyArray (native_p0, p0);
+					JNIEnv.CopyArray (native_p0, p0);
 					JNIEnv.DeleteLocalRef (native_p0);
 				}
 				if (p1 != null) {
-					if (p1 != null)
-						JNIEnv.CopyArray (native_p1, p1);
+					JNIEnv.CopyArray (native_p1, p1);
 					JNIEnv.DeleteLocalRef (native_p1);
 				}
 			}
@@ -1310,8 +1251,7 @@ namespace Ixrotix.Sdk4.Base {
 				return __ret;
 			} finally {
 				if (p0 != null) {
-					if (p0 != null)
-						JNIEnv.CopyArray (native_p0, p0);
+					JNIEnv.CopyArray (native_p0, p0);
 					JNIEnv.DeleteLocalRef (native_p0);
 				}
 			}
@@ -1334,8 +1274,7 @@ namespace Ixrotix.Sdk4.Base {
 				return __ret;
 			} finally {
 				if (p1 != null) {
-					if (p1 != null)
-						JNIEnv.CopyArray (native_p1, p1);
+					JNIEnv.CopyArray (native_p1, p1);
 					JNIEnv.DeleteLocalRef (native_p1);
 				}
 			}
@@ -1357,8 +1296,7 @@ namespace Ixrotix.Sdk4.Base {
 				return __ret;
 			} finally {
 				if (p0 != null) {
-					if (p0 != null)
-						JNIEnv.CopyArray (native_p0, p0);
+					JNIEnv.CopyArray (native_p0, p0);
 					JNIEnv.DeleteLocalRef (native_p0);
 				}
 			}
