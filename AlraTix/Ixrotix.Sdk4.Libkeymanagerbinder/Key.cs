@@ -243,8 +243,7 @@ namespace Ixrotix.Sdk4.Libkeymanagerbinder
 		static int n_ErasePED (IntPtr jnienv, IntPtr native__this)
 		{
 			global::Ixrotix.Sdk4.Libkeymanagerbinder.Key __this = global::Java.Lang.Object.GetObject<global::Ixrotix.Sdk4.Libkeymanagerbinder.Key> (jnienv, native__this, JniHandleOwnership.DoNotTransfer);
-			int __ret = __this.ErasePED ();
-			return __ret;
+			return __this.ErasePED ();
 		}
 #pragma warning restore 0169
 
