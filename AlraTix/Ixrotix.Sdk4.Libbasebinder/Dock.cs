@@ -71,10 +71,10 @@ namespace Ixrotix.Sdk4.Libbasebinder
 		static int n_PictureSend_arrayBI (IntPtr jnienv, IntPtr native__this, IntPtr native_send_data, int len)
 		{
 			global::Ixrotix.Sdk4.Libbasebinder.Dock __this = global::Java.Lang.Object.GetObject<global::Ixrotix.Sdk4.Libbasebinder.Dock> (jnienv, native__this, JniHandleOwnership.DoNotTransfer);
-			byte[] p0 = (byte[]) JNIEnv.GetArray (native_send_data, JniHandleOwnership.DoNotTransfer, typeof (byte));
-			int __ret = __this.PictureSend (p0, len);
-			if (p0 != null)
-				JNIEnv.CopyArray (p0, native_send_data);
+			byte[] send_data = (byte[]) JNIEnv.GetArray (native_send_data, JniHandleOwnership.DoNotTransfer, typeof (byte));
+			int __ret = __this.PictureSend (send_data, len);
+			if (send_data != null)
+				JNIEnv.CopyArray (send_data, native_send_data);
 			return __ret;
 		}
 #pragma warning restore 0169
@@ -117,13 +117,13 @@ namespace Ixrotix.Sdk4.Libbasebinder
 		static int n_Status_arrayBarrayI (IntPtr jnienv, IntPtr native__this, IntPtr native_read_data, IntPtr native_len)
 		{
 			global::Ixrotix.Sdk4.Libbasebinder.Dock __this = global::Java.Lang.Object.GetObject<global::Ixrotix.Sdk4.Libbasebinder.Dock> (jnienv, native__this, JniHandleOwnership.DoNotTransfer);
-			byte[] p0 = (byte[]) JNIEnv.GetArray (native_read_data, JniHandleOwnership.DoNotTransfer, typeof (byte));
-			int[] p1 = (int[]) JNIEnv.GetArray (native_len, JniHandleOwnership.DoNotTransfer, typeof (int));
-			int __ret = __this.Status (p0, p1);
-			if (p0 != null)
-				JNIEnv.CopyArray (p0, native_read_data);
-			if (p1 != null)
-				JNIEnv.CopyArray (p1, native_len);
+			byte[] read_data = (byte[]) JNIEnv.GetArray (native_read_data, JniHandleOwnership.DoNotTransfer, typeof (byte));
+			int[] len = (int[]) JNIEnv.GetArray (native_len, JniHandleOwnership.DoNotTransfer, typeof (int));
+			int __ret = __this.Status (read_data, len);
+			if (read_data != null)
+				JNIEnv.CopyArray (read_data, native_read_data);
+			if (len != null)
+				JNIEnv.CopyArray (len, native_len);
 			return __ret;
 		}
 #pragma warning restore 0169
@@ -203,13 +203,13 @@ namespace Ixrotix.Sdk4.Libbasebinder
 		static int n_UpdateResult_arrayBarrayI (IntPtr jnienv, IntPtr native__this, IntPtr native_read_data, IntPtr native_len)
 		{
 			global::Ixrotix.Sdk4.Libbasebinder.Dock __this = global::Java.Lang.Object.GetObject<global::Ixrotix.Sdk4.Libbasebinder.Dock> (jnienv, native__this, JniHandleOwnership.DoNotTransfer);
-			byte[] p0 = (byte[]) JNIEnv.GetArray (native_read_data, JniHandleOwnership.DoNotTransfer, typeof (byte));
-			int[] p1 = (int[]) JNIEnv.GetArray (native_len, JniHandleOwnership.DoNotTransfer, typeof (int));
-			int __ret = __this.UpdateResult (p0, p1);
-			if (p0 != null)
-				JNIEnv.CopyArray (p0, native_read_data);
-			if (p1 != null)
-				JNIEnv.CopyArray (p1, native_len);
+			byte[] read_data = (byte[]) JNIEnv.GetArray (native_read_data, JniHandleOwnership.DoNotTransfer, typeof (byte));
+			int[] len = (int[]) JNIEnv.GetArray (native_len, JniHandleOwnership.DoNotTransfer, typeof (int));
+			int __ret = __this.UpdateResult (read_data, len);
+			if (read_data != null)
+				JNIEnv.CopyArray (read_data, native_read_data);
+			if (len != null)
+				JNIEnv.CopyArray (len, native_len);
 			return __ret;
 		}
 #pragma warning restore 0169
@@ -257,10 +257,10 @@ namespace Ixrotix.Sdk4.Libbasebinder
 		static int n_UpdateStart_arrayBI (IntPtr jnienv, IntPtr native__this, IntPtr native_send_data, int len)
 		{
 			global::Ixrotix.Sdk4.Libbasebinder.Dock __this = global::Java.Lang.Object.GetObject<global::Ixrotix.Sdk4.Libbasebinder.Dock> (jnienv, native__this, JniHandleOwnership.DoNotTransfer);
-			byte[] p0 = (byte[]) JNIEnv.GetArray (native_send_data, JniHandleOwnership.DoNotTransfer, typeof (byte));
-			int __ret = __this.UpdateStart (p0, len);
-			if (p0 != null)
-				JNIEnv.CopyArray (p0, native_send_data);
+			byte[] send_data = (byte[]) JNIEnv.GetArray (native_send_data, JniHandleOwnership.DoNotTransfer, typeof (byte));
+			int __ret = __this.UpdateStart (send_data, len);
+			if (send_data != null)
+				JNIEnv.CopyArray (send_data, native_send_data);
 			return __ret;
 		}
 #pragma warning restore 0169
@@ -303,13 +303,13 @@ namespace Ixrotix.Sdk4.Libbasebinder
 		static int n_Version_arrayBarrayI (IntPtr jnienv, IntPtr native__this, IntPtr native_read_data, IntPtr native_len)
 		{
 			global::Ixrotix.Sdk4.Libbasebinder.Dock __this = global::Java.Lang.Object.GetObject<global::Ixrotix.Sdk4.Libbasebinder.Dock> (jnienv, native__this, JniHandleOwnership.DoNotTransfer);
-			byte[] p0 = (byte[]) JNIEnv.GetArray (native_read_data, JniHandleOwnership.DoNotTransfer, typeof (byte));
-			int[] p1 = (int[]) JNIEnv.GetArray (native_len, JniHandleOwnership.DoNotTransfer, typeof (int));
-			int __ret = __this.Version (p0, p1);
-			if (p0 != null)
-				JNIEnv.CopyArray (p0, native_read_data);
-			if (p1 != null)
-				JNIEnv.CopyArray (p1, native_len);
+			byte[] read_data = (byte[]) JNIEnv.GetArray (native_read_data, JniHandleOwnership.DoNotTransfer, typeof (byte));
+			int[] len = (int[]) JNIEnv.GetArray (native_len, JniHandleOwnership.DoNotTransfer, typeof (int));
+			int __ret = __this.Version (read_data, len);
+			if (read_data != null)
+				JNIEnv.CopyArray (read_data, native_read_data);
+			if (len != null)
+				JNIEnv.CopyArray (len, native_len);
 			return __ret;
 		}
 #pragma warning restore 0169
