@@ -300,17 +300,17 @@ namespace Ixrotix.Sdk4.Libbasebinder{
 			return cb_readCard_BIIarrayBarrayILjava_lang_String_;
 		}
 
-		static int n_ReadCard_BIIarrayBarrayILjava_lang_String_ (IntPtr jnienv, IntPtr native__this, sbyte CardType, int CardMode, int TimeOut, IntPtr native_Data, IntPtr native_retlen2, IntPtr native_packageName)
+		static int n_ReadCard_BIIarrayBarrayILjava_lang_String_ (IntPtr jnienv, IntPtr native__this, sbyte CardType, int CardMode, int TimeOut, IntPtr native_Data, IntPtr native_retlen, IntPtr native_packageName)
 		{
 			global::Ixrotix.Sdk4.Libbasebinder.IDCard __this = global::Java.Lang.Object.GetObject<global::Ixrotix.Sdk4.Libbasebinder.IDCard> (jnienv, native__this, JniHandleOwnership.DoNotTransfer);
 			byte[] Data = (byte[]) JNIEnv.GetArray (native_Data, JniHandleOwnership.DoNotTransfer, typeof (byte));
-			int[] retlen2 = (int[]) JNIEnv.GetArray (native_retlen2, JniHandleOwnership.DoNotTransfer, typeof (int));
+			int[] retlen = (int[]) JNIEnv.GetArray (native_retlen, JniHandleOwnership.DoNotTransfer, typeof (int));
 			string packageName = JNIEnv.GetString (native_packageName, JniHandleOwnership.DoNotTransfer);
-			int __ret = __this.ReadCard (CardType, CardMode, TimeOut, Data, retlen2, packageName);
+			int __ret = __this.ReadCard (CardType, CardMode, TimeOut, Data, retlen, packageName);
 			if (Data != null)
 				JNIEnv.CopyArray (Data, native_Data);
-			if (retlen2 != null)
-				JNIEnv.CopyArray (retlen2, native_retlen2);
+			if (retlen != null)
+				JNIEnv.CopyArray (retlen, native_retlen);
 			return __ret;
 		}
 #pragma warning restore 0169
@@ -318,12 +318,12 @@ namespace Ixrotix.Sdk4.Libbasebinder{
 		static IntPtr id_readCard_BIIarrayBarrayILjava_lang_String_;
 		// Metadata.xml XPath method reference: path="/api/package[@name='ixrotix.sdk4.libbasebinder']/class[@name='IDCard']/method[@name='readCard' and count(parameter)=6 and parameter[1][@type='byte'] and parameter[2][@type='int'] and parameter[3][@type='int'] and parameter[4][@type='byte[]'] and parameter[5][@type='int[]'] and parameter[6][@type='java.lang.String']]"
 		[global::Android.Runtime.RegisterAttribute ("readCard", "(BII[B[ILjava/lang/String;)I", "GetReadCard_BIIarrayBarrayILjava_lang_String_Handler")]
-		public virtual unsafe int ReadCard (sbyte CardType, int CardMode, int TimeOut, byte[] Data, int[] retlen2, string packageName)
+		public virtual unsafe int ReadCard (sbyte CardType, int CardMode, int TimeOut, byte[] Data, int[] retlen, string packageName)
 		{
 			if (id_readCard_BIIarrayBarrayILjava_lang_String_ == IntPtr.Zero)
 				id_readCard_BIIarrayBarrayILjava_lang_String_ = JNIEnv.GetMethodID (class_ref, "readCard", "(BII[B[ILjava/lang/String;)I");
 			IntPtr native_Data = JNIEnv.NewArray (Data);
-			IntPtr native_retlen2 = JNIEnv.NewArray (retlen2);
+			IntPtr native_retlen = JNIEnv.NewArray (retlen);
 			IntPtr native_packageName = JNIEnv.NewString (packageName);
 			try {
 				JValue* __args = stackalloc JValue [6];
@@ -331,7 +331,7 @@ namespace Ixrotix.Sdk4.Libbasebinder{
 				__args [1] = new JValue (CardMode);
 				__args [2] = new JValue (TimeOut);
 				__args [3] = new JValue (native_Data);
-				__args [4] = new JValue (native_retlen2);
+				__args [4] = new JValue (native_retlen);
 				__args [5] = new JValue (native_packageName);
 				int __ret;
 				if (GetType () == ThresholdType)
@@ -344,9 +344,9 @@ namespace Ixrotix.Sdk4.Libbasebinder{
 					JNIEnv.CopyArray (native_Data, Data);
 					JNIEnv.DeleteLocalRef (native_Data);
 				}
-				if (retlen2 != null) {
-					JNIEnv.CopyArray (native_retlen2, retlen2);
-					JNIEnv.DeleteLocalRef (native_retlen2);
+				if (retlen != null) {
+					JNIEnv.CopyArray (native_retlen, retlen);
+					JNIEnv.DeleteLocalRef (native_retlen);
 				}
 				JNIEnv.DeleteLocalRef (native_packageName);
 			}
