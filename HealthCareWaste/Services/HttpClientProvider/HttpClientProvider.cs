@@ -40,7 +40,7 @@ namespace HealthCareWaste.Services.HttpClientProvider
         {
             string returnString = "";
             string AuthToken = _settingService.AuthAccessToken;
-            var httpClient = CreateHttpClient(AuthToken);
+            using var httpClient = CreateHttpClient(AuthToken);
 
             if (!string.IsNullOrEmpty(header))
             {
@@ -69,7 +69,7 @@ namespace HealthCareWaste.Services.HttpClientProvider
         public async Task<TResult> GetAsync<TResult>(string uri)
         {
             var AuthToken =  _settingService.AuthAccessToken;
-            var httpClient = CreateHttpClient(AuthToken);
+            using var httpClient = CreateHttpClient(AuthToken);
 
             var response = await httpClient.GetAsync(uri);
            
@@ -88,7 +88,7 @@ namespace HealthCareWaste.Services.HttpClientProvider
             
             var serialized = "";
             string AuthToken = _settingService.AuthAccessToken;
-            var httpClient = CreateHttpClient(AuthToken);
+            using var httpClient = CreateHttpClient(AuthToken);
 
             if (!string.IsNullOrEmpty(header))
             {
@@ -117,7 +117,7 @@ namespace HealthCareWaste.Services.HttpClientProvider
         public async Task<string> PostAuthAsync(string uri, JObject data)
         {
             string returnmsg = "";
-            var httpClient = CreateHttpClient(string.Empty);
+            using var httpClient = CreateHttpClient(string.Empty);
 
             var content = new StringContent(data.ToString(), Encoding.UTF8, "application/json");
 
