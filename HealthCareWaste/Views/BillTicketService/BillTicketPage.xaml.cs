@@ -128,6 +128,7 @@ namespace HealthCareWaste.Views.BillTicketService
                 catch (Exception e)
                 {
                     Console.WriteLine(e.Message);
+                    DisplayAlert("", e.Message, "OK");
                 }
             }
             );
