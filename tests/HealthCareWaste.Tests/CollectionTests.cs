@@ -21,6 +21,8 @@ namespace HealthCareWaste.Tests
 			Assert.Contains ("Waste Bag Not Found!", Screen);
 			Assert.Contains ("badge: 2\n", Do ("yes"));
 			Assert.Equal (new[] { "HW0001", "HW0004" }, App.WasteList.Select (w => w.barcode));
+			// Scan tapped twice before the bag is read counts the bag once.
+			Assert.Contains ("badge: 3\n", Do ("tap 4", "tap 4", "scan HW0002"));
 			Assert.Contains ("==== TotalBillPage", Do ("tap 5"));
 		}
 

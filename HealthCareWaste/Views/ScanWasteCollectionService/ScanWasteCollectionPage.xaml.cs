@@ -23,6 +23,7 @@ namespace HealthCareWaste.Views.ScanWasteCollectionService
         private Handler mainhandler;
         
         public static string tmpBarCode = "";
+        static int scanRequests;
         ScanWasteViewModel scanWasteViewModel;
 
 
@@ -41,6 +42,7 @@ namespace HealthCareWaste.Views.ScanWasteCollectionService
             try
             {
                 tmpBarCode = "";
+                int request = ++scanRequests;
                 stackBox1.Children.Remove(Box1);
                 stackBox2.Children.Remove(Box2);
                 wasteTypeLabel.IsVisible = true;
@@ -53,6 +55,8 @@ namespace HealthCareWaste.Views.ScanWasteCollectionService
 
                     await Task.Delay(25);
                 }
+                if (request != scanRequests)
+                    return;
                 scanWasteViewModel.ScanBarCode = tmpBarCode;
                 scanWasteViewModel.LoadItemsCommand.Execute(null);
             }
