@@ -62,8 +62,7 @@ namespace HealthCareWaste.Views.ScanWasteCollectionService
             }
             catch (Exception exp)
             {
-
-
+                await DisplayAlert("", exp.Message, "OK");
             }
         }
         protected override void OnAppearing()
