@@ -211,6 +211,8 @@ namespace Xamarin.Forms
 		public event EventHandler Appearing;
 		protected virtual void OnAppearing () {}
 		internal void SendAppearing () { OnAppearing (); Appearing?.Invoke (this, EventArgs.Empty); }
+		protected virtual void OnDisappearing () {}
+		internal void SendDisappearing () => OnDisappearing ();
 
 		public Task DisplayAlert (string title, string message, string cancel) => DisplayAlert (title, message, null, cancel);
 		public Task<bool> DisplayAlert (string title, string message, string accept, string cancel)
@@ -296,7 +298,9 @@ namespace Xamarin.Forms
 			var app = Current; var before = app?.Shown;
 			change ();
 			var after = app?.Shown;
-			if (app != null && app.Started && after != null && after != before) after.SendAppearing ();
+			if (app == null || !app.Started || after == before) return;
+			before?.SendDisappearing ();
+			after?.SendAppearing ();
 		}
 	}
 

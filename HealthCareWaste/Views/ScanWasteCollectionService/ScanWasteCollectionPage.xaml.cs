@@ -34,7 +34,6 @@ namespace HealthCareWaste.Views.ScanWasteCollectionService
             InitializeComponent();
             BindingContext = scanWasteViewModel = new ScanWasteViewModel();
             scanDecode = new ScanDecode(context);
-            scanDecode.InitService("true");
         }
 
         private async void Button_Clicked(object sender, EventArgs e)
@@ -68,7 +67,14 @@ namespace HealthCareWaste.Views.ScanWasteCollectionService
         protected override void OnAppearing()
         {
             base.OnAppearing();
+            scanDecode.InitService("true");
             scanWasteViewModel.LoadNotiCommand.Execute(null);
+        }
+
+        protected override void OnDisappearing()
+        {
+            base.OnDisappearing();
+            scanDecode.OnDestroy();
         }
 
         public void RetrieveScanData()
