@@ -73,6 +73,8 @@ namespace HealthCareWaste.Tests
 			Assert.Contains ("ချလံအမှတ်: VN-00001\n", Screen);
 			Assert.Contains ("Pathological 1 5,500\n", Screen);
 			Assert.DoesNotContain ("(မှတ်ချက်)", Screen);
+			// Paid checked and unchecked again leaves the bill unpaid.
+			Assert.DoesNotContain ("(မှတ်ချက်)", Do ("check 2", "check 2", "tap 6"));
 		}
 	}
 }

@@ -137,10 +137,10 @@ namespace HealthCareWaste.Views.BillTicketService
         private void GetChecked(object sender, Telerik.XamarinForms.Primitives.CheckBox.IsCheckedChangedEventArgs e)
         {
             var BindedData = this.BindingContext as BillTicketViewModel;
+            BindedData.IsPaid = Convert.ToBoolean(e.NewValue);
             if (Convert.ToBoolean(e.NewValue))
             {
                 saveCheckedBox2.IsChecked = false;
-                BindedData.IsPaid = true;
             }
         }
 
